@@ -1,0 +1,315 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Runtime.InteropServices;
+
+namespace Bentley.MicroStation.WinForms
+{
+    public partial class IconHelper
+    {
+        /// <summary>
+        /// Static method to import images used in the dgn file to be used later as an icon in a command table.  
+        /// </summary>        
+        public static int ImportImageAsDgnIcon(string name, Image image, IntPtr dgnFilePtr)
+        {
+            int iconID = 0x8000;
+            if (null == image)
+            {
+                // icon was NULL, return early
+                return iconID;
+            }
+            System.Collections.Generic.List<Image> imagesList = new System.Collections.Generic.List<Image>(1);
+            imagesList.Add(image);
+            return ImportImagesAsDgnIcon(name, imagesList, dgnFilePtr);
+        }
+
+        /// <summary>
+        /// Static method to import a default-sized (smallest fitting, "standard icon size" of 16x16, 24x24, or 32x32) 
+        /// image used in the dgn file to be used later as an icon in a command table.  
+        /// Icon is added into the black or white element in ResourceFile element range [0...1023].
+        /// </summary>
+        public static int ImportAnyImageAsDgnIcon(string name, Image image, IntPtr dgnFilePtr)
+        {
+            int iconID = 0x8000;
+            if (null == image)
+            {
+                // icon was NULL, return early
+                return iconID;
+            }
+            System.Collections.Generic.List<Image> imagesList = new System.Collections.Generic.List<Image>(1);
+            imagesList.Add(image);
+            return ImportAnyImagesAsDgnIcon(name, imagesList, dgnFilePtr);
+        }
+
+        static unsafe private void LoadRGBAIconImagerBuffer(byte* imageBuffer, Bitmap iconBitMap)
+        {
+            int buffInc = 0;
+            for (int y = 0; y < iconBitMap.Height; y++)
+            {
+                for (int x = 0; x < iconBitMap.Width; x++)
+                {
+                    Color pixelColor = iconBitMap.GetPixel(x, y);
+                    *(imageBuffer + buffInc) = pixelColor.R;
+                    buffInc++;
+
+                    *(imageBuffer + buffInc) = pixelColor.G;
+                    buffInc++;
+
+                    *(imageBuffer + buffInc) = pixelColor.B;
+                    buffInc++;
+
+                    *(imageBuffer + buffInc) = pixelColor.A;
+                    buffInc++;
+                }
+            }
+        }
+
+        // Create a 32bit bitmap from the image of the same size as the icon.
+        static Bitmap CreateIconCompatibleBitmap(Bitmap image)
+        {
+            // fix size to known icon size
+            int fittingSize = 32;
+            if (image.Width > 32)
+            {
+                fittingSize = 32;
+            }
+            else if (image.Width > 24)
+            {
+                fittingSize = 24;
+            }
+            else if (image.Width > 0)
+            {
+                fittingSize = 16;
+            }
+            
+            if (image.Width == fittingSize && image.Height == fittingSize)
+            {
+                return image.Clone(new Rectangle(0, 0, fittingSize, fittingSize), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            }
+            else
+            {
+                return ResizeIconImage(image, fittingSize, fittingSize);
+            }
+        }
+
+        static Bitmap ResizeIconImage(Image image, int width, int height)
+        {
+            int sourceWidth = image.Width;
+            int sourceHeight = image.Height;
+
+            // Create a new bitmap image we can draw on
+            Bitmap newImage = new Bitmap(width, height);
+
+            // From this image, create a graphics context
+            Graphics grph = Graphics.FromImage(newImage);
+
+            // Tell GDI+ we want the best quality it can provide
+            grph.SmoothingMode = SmoothingMode.HighQuality;
+            grph.CompositingQuality = CompositingQuality.HighQuality;
+            grph.InterpolationMode = InterpolationMode.High;
+
+            // Stretch or compress the old image into the new image
+            Rectangle newImageRectangle = new Rectangle(0, 0, width, height);
+            grph.DrawImage(image, newImageRectangle, 0, 0, sourceWidth, sourceHeight, GraphicsUnit.Pixel);
+
+            // Return the newly scaled image
+            return newImage;
+        }//end method.
+    }
+
+    public partial class Icon : IDisposable 
+    {
+		private System.Drawing.Bitmap   m_pBitmap;
+		private System.Drawing.Icon     m_pIcon;
+		private IntPtr           m_hIcon;
+		private bool             m_disposed;
+
+        [DllImport("ustation.dll", EntryPoint = "mdlWindow_destroyIcon", CallingConvention = CallingConvention.Cdecl)]
+        unsafe private static extern void mdlWindow_destroyIcon(void* icon);
+
+        private void ConstructWithTypeIdAndSize(IconType iconType, int iconId, string taskId, IconStyle iconStyle,
+                                        ColorIndex fgColorIndex, ColorIndex bgColorIndex, ref Size size)
+        {
+		    ConstructIconWithTypeIdAndSize(iconType, iconId, taskId, iconStyle, ref size);
+		    if (null == m_pIcon)
+               ConstructWithTypeAndId(iconType, iconId, taskId, iconStyle, fgColorIndex, bgColorIndex);
+        }
+
+        private void ConstructWithNameTypeAndSize(string iconName, IconType iconType, IconStyle iconStyle, ColorIndex bgColorIndex, ref Size size)
+        {
+		    if (IconType.WindowsIcon != iconType)
+		    {
+                string nameSizeString = String.Format("{0}_{1}x{2}", iconName, size.Width, size.Height);
+                ConstructBitmapWithName(nameSizeString, iconStyle, bgColorIndex);
+		    }
+		    else
+                ConstructIconWithName(iconName, iconStyle, bgColorIndex, ref size);
+        }
+
+        //------------------------------------------------------------------------
+        // Function: FreeResources
+        // Desription: Frees icon resources.
+        //------------------------------------------------------------------------
+        private unsafe void FreeResources(bool fromDestructor)
+        {
+            if (!m_disposed)
+            {
+                if (fromDestructor)
+                {
+                    if (null != m_pIcon)
+                        m_pIcon.Dispose();
+
+                    if (null != m_pBitmap)
+                        m_pBitmap.Dispose();
+                }
+                // Always free native resources. These are freed even if the in-process garbage collector does not call us
+                if (0 != m_hIcon.ToInt32())
+                mdlWindow_destroyIcon(m_hIcon.ToPointer());
+
+                m_disposed = true;
+            }
+        }//end method.
+
+        /// <summary>
+        /// Finalizer which frees only the unmanaged resources. 
+        /// </summary>
+        ~Icon()
+        {
+            Dispose(false);
+	    }
+
+        /// <summary>
+        /// Frees only the unmanaged resources. 
+        /// </summary>
+        private void DisposeUnmanaged()
+        {
+            FreeResources(false);
+        }
+
+        /// <summary>
+        /// Full Dispose method which can be called from external user code. 
+        /// </summary>
+        private void DisposeFull()
+        {
+            FreeResources(true);
+        }
+
+        private void Initialize()
+        {
+            m_pBitmap    = null;
+            m_pIcon      = null;
+            m_hIcon      = IntPtr.Zero;
+            m_disposed = false;
+        }
+
+        public Bitmap GetBitmap()
+        {
+            return m_pBitmap;
+        }
+
+        public System.Drawing.Icon GetIcon()
+        {
+            return m_pIcon;
+        }
+
+        public Icon(string iconName, IconType iconType, IconStyle iconStyle, ColorIndex bgColorIndex, ref Size size)
+        {
+		    Size workingSize = size;
+		    Initialize();
+            ConstructWithNameTypeAndSize(iconName, iconType, iconStyle, bgColorIndex, ref workingSize);
+	    }
+
+        public Icon(string iconName, IconType iconType, IconStyle iconStyle, ColorIndex bgColorIndex)
+        {
+		    Initialize();
+            ConstructWithNameAndType(iconName, iconType, iconStyle, bgColorIndex);
+	    }
+
+        public Icon(string iconName, IconType iconType, IconStyle iconStyle)
+        {
+		    Initialize();
+            ConstructWithNameAndType(iconName, iconType, iconStyle, ColorIndex.Default);
+	    }
+
+
+        public Icon(string iconName, IconStyle iconStyle, ColorIndex bgColorIndex)
+        {
+		    Initialize();
+            ConstructBitmapWithName(iconName, iconStyle, bgColorIndex);
+	    }
+
+        public Icon(string iconName, IconStyle iconStyle)
+        {
+		    Initialize();
+            ConstructBitmapWithName(iconName, iconStyle, ColorIndex.Default);
+	    }
+
+        public Icon(IconType iconType, IconId iconId, string taskId, IconStyle iconStyle, ColorIndex fgColorIndex, ColorIndex bgColorIndex)
+        {
+		    Initialize();
+            ConstructWithTypeAndId(iconType, (int)iconId, taskId, iconStyle, fgColorIndex,bgColorIndex);
+	    }
+
+        public Icon(IconType iconType, IconId iconId, string taskId, IconStyle iconStyle)
+        {
+		    Initialize();
+            ConstructWithTypeAndId(iconType, (int)iconId, taskId, iconStyle, ColorIndex.Default, ColorIndex.Default);
+	    }
+
+        public Icon(IconType iconType, int iconId, string taskId, IconStyle iconStyle, 
+                    ColorIndex fgColorIndex, ColorIndex bgColorIndex, ref Size size)
+        {
+		    Initialize();
+            ConstructWithTypeIdAndSize(iconType, iconId, taskId, iconStyle, fgColorIndex, bgColorIndex, ref size);
+	    }
+
+        public Icon(IconType iconType, int iconId, string taskId, IconStyle iconStyle, ColorIndex fgColorIndex, ColorIndex bgColorIndex)
+        {
+		    Initialize();
+            ConstructWithTypeAndId(iconType, iconId, taskId, iconStyle, fgColorIndex, bgColorIndex);
+	    }
+
+        public Icon(IconType iconType, int iconId, string taskId, IconStyle iconStyle, ref Size size)
+        {
+		    Initialize();
+            ConstructWithTypeIdAndSize(iconType, iconId, taskId, iconStyle, ColorIndex.Default, ColorIndex.Default, ref size);
+	    }
+
+        public Icon(IconType iconType, int iconId, string taskId, IconStyle iconStyle)
+        {
+		    Initialize();
+            ConstructWithTypeAndId(iconType, iconId, taskId, iconStyle, ColorIndex.Default, ColorIndex.Default);
+	    }
+
+        public Icon(String bmpFile)
+        {
+            Initialize();
+
+            m_pBitmap   = new Bitmap(System.Drawing.Image.FromFile(bmpFile));
+	        m_disposed = false;
+	        m_hIcon    = IntPtr.Zero;
+	    }
+
+        /// <summary>
+        /// If bool is true, do a complete Dispose.  Otherwise, just dispose of unmanaged resources.
+        /// </summary>
+        /// <param name="bdisposing">Is true if the call came via the public Dispose method, false if it came from the finalizer.</param>
+
+        protected virtual void Dispose(bool bdisposing)
+        {
+            if (bdisposing)
+                DisposeFull();
+            else
+                DisposeUnmanaged();
+        }//end method.
+
+        /// <summary>
+        /// This is an external method, which is why we System.GC.Supress the finalizer
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+    }//end class
+}//end namespace

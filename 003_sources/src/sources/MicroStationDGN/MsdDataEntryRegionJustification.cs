@@ -1,0 +1,9 @@
+namespace MicroStationDGN
+{
+	public enum MsdDataEntryRegionJustification
+	{
+      msdDataEntryRegionJustificationLeft    = -1,
+      msdDataEntryRegionJustificationCenter  =  0,
+      msdDataEntryRegionJustificationRight   =  1
+   }
+}

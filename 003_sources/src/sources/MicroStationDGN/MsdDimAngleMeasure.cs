@@ -1,0 +1,8 @@
+namespace MicroStationDGN
+{
+	public enum MsdDimAngleMeasure
+	{
+		MsdDimAngleMeasureArcLength	= 0,
+		MsdDimAngleMeasureAngle		= 1
+	}
+}

@@ -1,0 +1,10 @@
+namespace MicroStationDGN
+{
+	public enum MsdDimBallAndChainChainType
+	{
+      msdDimBallAndChainChainTypeNone     = 0,
+      msdDimBallAndChainChainTypeLine     = 1,
+      msdDimBallAndChainChainTypeArc      = 2,
+      msdDimBallAndChainChainTypeBSpline  = 3
+	}
+}

@@ -1,0 +1,8 @@
+namespace MicroStationDGN
+{
+	public enum MsdDimCustomSymbol
+	{
+		msdDimCustomSymbolDefault		=	0,
+		msdDimCustomSymbolCharacter	=	1
+	}
+}

@@ -1,0 +1,8 @@
+namespace MicroStationDGN
+{
+	public enum MsdDimDMSPrecisionMode
+	{
+		MsdDimDMSPrecisionModeFixed		= 0,
+		MsdDimDMSPrecisionModeFloating	= 1
+	}
+}

@@ -1,0 +1,8 @@
+namespace MicroStationDGN
+{
+	public enum MsdDimNoteLeaderType
+	{
+		MsdDimNoteLeaderTypeLine	= 0,
+		MsdDimNoteLeaderTypeCurve	= 1
+	}
+}

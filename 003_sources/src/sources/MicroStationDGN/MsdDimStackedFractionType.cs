@@ -1,0 +1,9 @@
+namespace MicroStationDGN
+{
+	public enum MsdDimStackedFractionType
+	{
+		MsdDimStackedFractionTypeFromFont		= 0,
+		MsdDimStackedFractionTypeHorizontal		= 1,
+		MsdDimStackedFractionTypeDiagonal		= 2
+	}
+}

@@ -1,0 +1,8 @@
+namespace MicroStationDGN
+{
+	public enum MsdDimSuperscriptMode
+	{
+		MsdDimSuperScriptModeFromFont	= 0,
+		MsdDimSuperScriptModeGenerated	= 1
+	}
+}

@@ -1,0 +1,8 @@
+namespace MicroStationDGN
+{
+	public enum MsdDimTextOrientation
+	{
+		MsdDimTextOrientationAligned	= 0,
+      MsdDimTextOrientationHorizontal	= 1      
+	}
+}

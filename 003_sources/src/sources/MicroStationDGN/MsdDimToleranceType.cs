@@ -1,0 +1,8 @@
+namespace MicroStationDGN
+{
+	public enum MsdDimToleranceType
+	{
+		MsdDimToleranceTypePlusMinus	= 0,
+      MsdDimToleranceTypeLimit		= 1
+	}
+}
