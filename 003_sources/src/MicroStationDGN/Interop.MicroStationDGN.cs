@@ -826,5 +826,7 @@ namespace MicroStationDGN {
         void AddBatchConverterEventsHandler([In, MarshalAs(UnmanagedType.Interface)] IBatchConverterEvents EventHandler);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610744290)]
         void RemoveBatchConverterEventsHandler([In, MarshalAs(UnmanagedType.Interface)] IBatchConverterEvents EventHandler);
+        [DispId(1610744291)]
+        MdlLibrary MdlLib { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610744291)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -409,7 +409,7 @@ namespace MicroStationDGN {
         public MsdMessageCenterPriority Priority;
     }
     
-    [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8)]
+    [System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8)]
     [System.Runtime.InteropServices.GuidAttribute("C933D549-EA96-464B-8430-7402B2F84BB7")]
     public struct MeasurementUnit {
         

@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+
+namespace MicroStationDGN
+{
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct Vector3d
+    {
+        public double X;
+
+        public double Y;
+
+        public double Z;
+    }
+}
