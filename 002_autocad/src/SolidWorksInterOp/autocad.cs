@@ -9,6 +9,7 @@ namespace AutoCAD {
     [ComSourceInterfaces(typeof(IAcadObjectEvents))]
     [ComImport()]
     public class AcadSubDMeshFaceClass : IAcadSubDMeshFace, AcadSubDMeshFace, IAcadObjectEvents_Event {
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
         
         [DispId(1024)]
         [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
@@ -21,6 +22,7 @@ namespace AutoCAD {
     [ComSourceInterfaces(typeof(IAcadObjectEvents))]
     [ComImport()]
     public class AcadSubDMeshVertexClass : IAcadSubDMeshVertex, AcadSubDMeshVertex, IAcadObjectEvents_Event {
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
         
         [DispId(1024)]
         [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
@@ -126,6 +128,7 @@ namespace AutoCAD {
     [ComSourceInterfaces(typeof(IAcadObjectEvents))]
     [ComImport()]
     public class AcadSurfaceClass : IAcadSurface, AcadSurface, IAcadObjectEvents_Event {
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
 
         [DispId(1026)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -217,6 +220,7 @@ namespace AutoCAD {
     [ComSourceInterfaces(typeof(IAcadObjectEvents))]
     [ComImport()]
     public class AcadSweptSurfaceClass : IAcadSweptSurface, AcadSweptSurface, IAcadObjectEvents_Event {
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
         
         [DispId(1026)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -3,6 +3,7 @@ namespace AutoCAD
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using AXDBLib;
 
     [Guid("42D12B1C-47E7-4B9A-A7FD-587460AE32DC")]
     public enum AcadSecurityParamsConstants
@@ -25,6 +26,8 @@ namespace AutoCAD
     [Guid("41CB9E9A-9EDC-4802-9B7F-EF76E13EBD46")]
     public class AcadSectionTypeSettingsClass : IAcadSectionTypeSettings2, AcadSectionTypeSettings, IAcadObjectEvents_Event, IAcadSectionTypeSettings
     {
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         extern AcSectionGeneration IAcadSectionTypeSettings.GenerationOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         extern object IAcadSectionTypeSettings.SourceObjects { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }

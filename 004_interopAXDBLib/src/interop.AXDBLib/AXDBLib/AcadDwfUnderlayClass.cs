@@ -3,6 +3,7 @@ namespace AXDBLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using AutoCAD;
 
     [ComImport, ClassInterface((short) 0), ComSourceInterfaces("AXDBLib.IAcadObjectEvents\0\0"), Guid("26A2974C-89C3-410D-B5BC-C4C789A89CE8")]
     public class AcadDwfUnderlayClass : IAcadUnderlay, AcadDwfUnderlay, IAcadObjectEvents_Event, IAcadDwfUnderlay

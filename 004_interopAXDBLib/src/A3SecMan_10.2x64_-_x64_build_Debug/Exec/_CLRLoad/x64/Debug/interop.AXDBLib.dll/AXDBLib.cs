@@ -1,4 +1,6 @@
 namespace AXDBLib {
+    using AutoCAD;
+
     /// <summary>
     /// Class wrapper for Interface IAcadSectionManager
     /// </summary>
