@@ -4,14 +4,13 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Resources;
-using Bentley.ResourceManagement;
 using Bentley.MicroStation.Diagnostics;
 using System.Runtime.InteropServices;
 
 
 namespace Bentley.MicroStation.WinForms
     {
-	public partial class Adapter : TraceForm
+	public unsafe partial class Adapter : TraceForm
 		{
 		private unsafe delegate void DialogHookProc(void* pMessage);
 
@@ -23,7 +22,7 @@ namespace Bentley.MicroStation.WinForms
 		static extern 
 		int		mdlNativeWindow_initialize (string appID);
 
-		public static Bentley.Interop.MicroStationDGN.Application Mstn
+		public static MicroStationDGN.Application Mstn
 		    {
             get { return Utils.ComApp; }
 		    }
@@ -66,6 +65,14 @@ namespace Bentley.MicroStation.WinForms
 		    {
 		    get		{ return this.m_msWindowPtr;  }
 		    }
+		unsafe mswindow* GuiWindowPtr
+			{
+			get		{ return (mswindow*)this.m_msWindowPtr.ToPointer (); }
+			}
+		void SetMSWindowPtr (IntPtr msWindowPtr)
+			{
+			this.m_msWindowPtr = msWindowPtr;
+			}
 
 		public Adapter () : base ()
 			{
@@ -114,6 +121,35 @@ namespace Bentley.MicroStation.WinForms
 			bool	useMicroStationPositioning)
 			{	
 			this.AttachAsTopLevelForm (addIn, useMicroStationPositioning, "");
+			}
+		unsafe void DoAttach (bool useMicroStationPositioning, AttachmentType attachmentType, string name)
+			{
+			if (! s_nativeWindowInitialized)
+				s_nativeWindowInitialized = 0 == mdlNativeWindow_initialize (typeof (Adapter).Assembly.GetName ().Name);
+
+			m_useMicroStationPositioning = useMicroStationPositioning;
+			mswindow*	msWindow = Module1.mdlNativeWindow_createMSWindow (String.IsNullOrEmpty (name) ? GetLongName () : name);
+			SetMSWindowPtr (new IntPtr (msWindow));
+			mdlNativeWindow_setSecondaryDialogHook (this.MSWindowPtr.ToInt32 (), m_hookProc, null);
+			KeepAlive ();
+			m_attachmentType = attachmentType;
+
+			if (this.IsHandleCreated)
+				{
+				Module1.mdlNativeWindow_addToWindowList (msWindow);
+				m_inWindowsList = true;
+				Module1.mdlWindow_nativeWindowHandleSet (msWindow, 0, this.Handle.ToPointer ());
+				}
+			HookController.SetMessageHook ();
+
+			int*	rect = stackalloc int[4];
+			if (useMicroStationPositioning && 0 == Module1.mdlNativeWindow_getSavedPosition (msWindow, rect))
+				{
+				this.StartPosition = FormStartPosition.Manual;
+				this.Location = new Point (rect[0], rect[1]);
+				if (IsResizeable ())
+					this.Size = new Size (rect[2], rect[3]);
+				}
 			}
 
 		public virtual void	DetachFromMicroStation ()	
@@ -419,6 +455,25 @@ namespace Bentley.MicroStation.WinForms
 					}
 				}
 			}
+		protected virtual void DetachFromToolSettings ()
+			{
+			unsafe
+			{
+			if (m_attachmentType == AttachmentType.ToolSettings)
+				{
+				if (! this.Finalizing)
+					DetachLifetimeFromAddIn ();
+
+				this.Hide ();
+				this.RestoreBorder ();
+				Module1.mdlNativeWindow_detachContent (this.GuiWindowPtr);					// to restore native window's controller
+				this.Parent	= null;
+				m_attachmentType = AttachmentType.None;
+				SetMSWindowPtr (IntPtr.Zero);
+				LetDie ();
+				}
+			}
+			}
 		protected virtual void DetachFromPopupWindow ()
 			{
 			unsafe
@@ -665,6 +720,29 @@ namespace Bentley.MicroStation.WinForms
 				LetDie();
 				}
 			}
+		unsafe void SecondaryDialogHook (void* pMessage)
+			{
+			int*	message = (int*)pMessage;
+			switch ((HostMessage)message[0])
+				{
+				case HostMessage.Resize:
+					m_hostClientSize = new Size (message[1], message[2]);
+					OnHostResize ();
+					break;
+				case HostMessage.Destroyed:
+					OnHostDestroyed ();
+					break;
+				case HostMessage.FocusIn:
+					OnHostFocusIn ();
+					break;
+				case HostMessage.Update:
+					OnHostUpdate ();
+					break;
+				case HostMessage.Moving:
+					OnHostMoving ();
+					break;
+				}
+			}
 		private void ShowHelp_Click (object sender, HelpEventArgs e)
 			{
 			if (Control.ModifierKeys == Keys.None)
@@ -694,6 +772,7 @@ namespace Bentley.MicroStation.WinForms
 		IMatchLifetime		m_addInLifetime;
 
 		static uint s_nextResourceID;
+		static bool s_nativeWindowInitialized;
 		DialogHookProc              m_hookProc;
 		GCHandle					m_handle;			
 		WeakReference				m_weakReference;	

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using Bentley.MicroStation;
 using Bentley.MicroStation.WinForms;
-using Bentley.Interop.MicroStationDGN;
+using MicroStationDGN;
 using System.Runtime.InteropServices;
 
 
@@ -34,6 +34,23 @@ namespace Bentley.MicroStation.Diagnostics
 				{
 				return IsMicroStation && GetCurrentThreadId () == s_mainMicroStationThread;
 				}
+			}
+
+		unsafe static void doStaticInitialization ()
+			{
+			if (s_setStatics)
+				return;
+			s_setStatics = true;
+			int id = 0;
+			try
+				{
+				mdlWin32_getInternalData (&id, sizeof (int), Bentley.MicroStation.InteropServices.Utilities.INTERNALDATA_MainThreadId, 0, 0);
+				}
+			catch (System.DllNotFoundException)
+				{
+				}
+			s_mainMicroStationThread = id;
+			s_isMicroStation = 0 != id;
 			}
 
 		static bool s_isMicroStation;

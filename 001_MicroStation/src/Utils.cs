@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Bentley.Interop.MicroStationDGN;
+using MicroStationDGN;
 using Bentley.MicroStation.Diagnostics;
 using System.Runtime.InteropServices;
 
@@ -14,11 +14,11 @@ namespace Bentley.MicroStation.WinForms
         [return: MarshalAs(UnmanagedType.I4)]
         static extern int toolSubsystem_printf([In, MarshalAs(UnmanagedType.LPStr)] string Format);
         static int						s_traceNumber;
-		static Bentley.Interop.MicroStationDGN.Application s_pApp;
+		static MicroStationDGN.Application s_pApp;
 		static MdlLibrary				s_pMdlLib;
 
 		public static MdlLibrary MdlLib     { get { if(null == s_pMdlLib) s_pMdlLib = ComApp.MdlLib; return s_pMdlLib; } }
-		public static Bentley.Interop.MicroStationDGN.Application ComApp
+		public static MicroStationDGN.Application ComApp
 			{ get { if(null == s_pApp) s_pApp = InteropServices.Utilities.ComApp;  return s_pApp; } }
 		public static IntPtr GetMicroStationPeerOfForm(Control control)
 			{		

@@ -99,6 +99,17 @@ namespace Bentley.MicroStation.WinForms
             }
         }
 
+        private static void PreProcessMessageHandler(int WindowHWND, int MessageNumber, int WParam, int LParam, int X, int Y, ref bool handled)
+        {
+            System.Windows.Forms.Control control = System.Windows.Forms.Control.FromChildHandle(new IntPtr(WindowHWND));
+            if (handled || null == control)
+                return;
+
+            SetMdlDescriptorForControl(control);
+            System.Windows.Forms.Message msg = System.Windows.Forms.Message.Create(new IntPtr(WindowHWND), MessageNumber, new IntPtr(WParam), new IntPtr(LParam));
+            handled = control.PreProcessMessage(ref msg);
+        }
+
         private static int MainMessageFilter(int WindowHWND, int MessageNumber, int WParam, int LParam, int X, int Y, int handled)
         {
             bool unWrappedHandled =  (handled!=0);

@@ -43,6 +43,8 @@ namespace Bentley.MicroStation.WinForms.ViewAttributesDialogInterface
         /// <param name="groupPanelContainer">The GroupPanelContainer</param>
         public virtual unsafe void AddToGroupPanelContainer(Bentley.UI.Controls.WinForms.GroupPanel.GroupPanelContainer groupPanelContainer, System.Collections.Generic.Dictionary<BuiltInViewAttributesGroupPanels, Bentley.UI.Controls.WinForms.GroupPanel.GroupPanel> builtInGroupPanels, Bentley.Ustn.VADEditingContext* editingContext)
             {           
+            m_editingContext = editingContext;
+            groupPanelContainer.Controls.Add(this);
             }
         /// <summary>
         /// Need to override this for all ViewAttributesGroupPanel.
@@ -79,6 +81,12 @@ namespace Bentley.MicroStation.WinForms.ViewAttributesDialogInterface
                 base.MinimumSize = value;
                 OnMinimumSizeChanged(EventArgs.Empty);
                 }
+            }
+        /// <summary>
+        /// Called when the panel is disposed; override to release its resources.
+        /// </summary>
+        protected virtual void OnDispose()
+            {
             }
         /// <summary>
         /// Releases the unmanaged resources used by the Control and its child controls and optionally releases the managed resources.

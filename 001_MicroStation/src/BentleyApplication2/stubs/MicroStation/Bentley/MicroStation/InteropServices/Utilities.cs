@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Bentley.MicroStation.WinForms;
-using Bentley.Interop.MicroStationDGN;
+using MicroStationDGN;
 
 namespace Bentley.MicroStation.InteropServices
 {
@@ -12,7 +12,7 @@ namespace Bentley.MicroStation.InteropServices
     {
         #region Private Data
 
-        private static Bentley.Interop.MicroStationDGN.Application s_pApp = null;
+        private static MicroStationDGN.Application s_pApp = null;
         private static bool s_isMicroStation;
         private static int s_mainMicroStationThread;
         private static bool s_setStatics;
@@ -47,9 +47,50 @@ namespace Bentley.MicroStation.InteropServices
         /// Hide the constructors, as these methods are static. 
         /// </summary>
         private Utilities() { }
+
+        // once per process: ask MicroStation for its main thread
+        private static unsafe void doStaticInitialization()
+        {
+            if (s_setStatics)
+                return;
+            s_setStatics = true;
+            int id = 0;
+            try
+            {
+                mdlWin32_getInternalData(&id, sizeof(int), INTERNALDATA_MainThreadId, 0, 0);
+            }
+            catch (DllNotFoundException)
+            {
+            }
+            s_mainMicroStationThread = id;
+            s_isMicroStation = 0 != id;
+        }
+
+        internal const int INTERNALDATA_MainThreadId = 1;
         #endregion
 
         #region Properties
+
+        public static unsafe MicroStationDGN.Application ComApp
+        {
+            // MicroStation's COM application object; autoDgnGetApplicationObject adds the reference that autoDgnDecrementReferenceCount gives back
+            get
+            {
+                void* appObject = null;
+                if (null == s_pApp && 0 == autoDgnGetApplicationObject(&appObject))
+                {
+                    try
+                    {
+                        s_pApp = (MicroStationDGN.Application)Marshal.GetObjectForIUnknown(new IntPtr(appObject));
+                    }
+                    finally
+                    {
+                        autoDgnDecrementReferenceCount();
+                    }
+                }
+                return s_pApp;
+            }
+        }
 
         public static bool IsMicroStation
         {
