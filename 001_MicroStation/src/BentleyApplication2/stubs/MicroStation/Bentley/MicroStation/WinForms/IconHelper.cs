@@ -7,6 +7,9 @@ namespace Bentley.MicroStation.WinForms
 {
     public partial class IconHelper
     {
+        [DllImport("ustation.dll", EntryPoint = "mdlIcon_importRGBA", CallingConvention = CallingConvention.Cdecl)]
+        unsafe private static extern int mdlIcon_importRGBA(void* dgnFile, string name, int width, int height, byte* rgbaBuffer);
+
         /// <summary>
         /// Static method to import images used in the dgn file to be used later as an icon in a command table.  
         /// </summary>        
@@ -41,6 +44,37 @@ namespace Bentley.MicroStation.WinForms
             return ImportAnyImagesAsDgnIcon(name, imagesList, dgnFilePtr);
         }
 
+        /// <summary>
+        /// Static method to import images (one per size) used in the dgn file as one icon of that name.
+        /// </summary>
+        public static int ImportImagesAsDgnIcon(string name, System.Collections.Generic.List<Image> images, IntPtr dgnFilePtr)
+        {
+            return ImportBitmapsAsDgnIcon(name, images, dgnFilePtr, false);
+        }
+
+        /// <summary>
+        /// Static method to import images used in the dgn file as one icon, each fitted to a standard icon size.
+        /// </summary>
+        public static int ImportAnyImagesAsDgnIcon(string name, System.Collections.Generic.List<Image> images, IntPtr dgnFilePtr)
+        {
+            return ImportBitmapsAsDgnIcon(name, images, dgnFilePtr, true);
+        }
+
+        static unsafe int ImportBitmapsAsDgnIcon(string name, System.Collections.Generic.List<Image> images, IntPtr dgnFilePtr, bool fitSize)
+        {
+            int iconID = 0x8000;
+            foreach (Image image in images)
+            {
+                Bitmap iconBitMap = fitSize ? CreateIconCompatibleBitmap(new Bitmap(image)) : new Bitmap(image);
+                fixed (byte* imageBuffer = new byte[iconBitMap.Width * iconBitMap.Height * 4])
+                {
+                    LoadRGBAIconImagerBuffer(imageBuffer, iconBitMap);
+                    iconID = mdlIcon_importRGBA(dgnFilePtr.ToPointer(), name, iconBitMap.Width, iconBitMap.Height, imageBuffer);
+                }
+            }
+            return iconID;
+        }
+
         static unsafe private void LoadRGBAIconImagerBuffer(byte* imageBuffer, Bitmap iconBitMap)
         {
             int buffInc = 0;
@@ -69,11 +103,11 @@ namespace Bentley.MicroStation.WinForms
         {
             // fix size to known icon size
             int fittingSize = 32;
-            if (image.Width > 32)
+            if (image.Width > 24)
             {
                 fittingSize = 32;
             }
-            else if (image.Width > 24)
+            else if (image.Width > 16)
             {
                 fittingSize = 24;
             }
@@ -126,6 +160,74 @@ namespace Bentley.MicroStation.WinForms
 
         [DllImport("ustation.dll", EntryPoint = "mdlWindow_destroyIcon", CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern void mdlWindow_destroyIcon(void* icon);
+
+        [DllImport("ustation.dll", EntryPoint = "mdlWindow_iconLoadByName", CallingConvention = CallingConvention.Cdecl)]
+        unsafe private static extern void* mdlWindow_iconLoadByName(string name, int style, int bgColor, ref int width, ref int height);
+
+        [DllImport("ustation.dll", EntryPoint = "mdlWindow_iconLoadById", CallingConvention = CallingConvention.Cdecl)]
+        unsafe private static extern void* mdlWindow_iconLoadById(int iconType, int iconId, string taskId, int style, int fgColor, int bgColor, ref int width, ref int height);
+
+        [DllImport("ustation.dll", EntryPoint = "mdlWindow_iconGetRGBA", CallingConvention = CallingConvention.Cdecl)]
+        unsafe private static extern void mdlWindow_iconGetRGBA(void* icon, byte* rgbaBuffer);
+
+        // Keeps the host's icon and makes its RGBA pixels a Bitmap, or for a windows icon an Icon.
+        private unsafe void ConstructFromHostIcon(void* hIcon, IconType iconType, int width, int height)
+        {
+            if (null == hIcon)
+                return;
+            m_hIcon = new IntPtr(hIcon);
+            Bitmap bitmap = new Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            byte[] rgba = new byte[width * height * 4];
+            fixed (byte* imageBuffer = rgba)
+                mdlWindow_iconGetRGBA(hIcon, imageBuffer);
+            for (int i = 0; i < rgba.Length; i += 4)
+                bitmap.SetPixel(i / 4 % width, i / 4 / width, Color.FromArgb(rgba[i + 3], rgba[i], rgba[i + 1], rgba[i + 2]));
+            if (IconType.WindowsIcon == iconType)
+                m_pIcon = System.Drawing.Icon.FromHandle(bitmap.GetHicon());
+            else
+                m_pBitmap = bitmap;
+        }
+
+        private unsafe void ConstructWithTypeAndId(IconType iconType, int iconId, string taskId, IconStyle iconStyle,
+                                        ColorIndex fgColorIndex, ColorIndex bgColorIndex)
+        {
+            int width = 0, height = 0;
+            void* hIcon = mdlWindow_iconLoadById((int)iconType, iconId, taskId, (int)iconStyle, (int)fgColorIndex, (int)bgColorIndex, ref width, ref height);
+            ConstructFromHostIcon(hIcon, iconType, width, height);
+        }
+
+        // Only a windows icon is had in the asked size; else m_pIcon stays null.
+        private unsafe void ConstructIconWithTypeIdAndSize(IconType iconType, int iconId, string taskId, IconStyle iconStyle, ref Size size)
+        {
+            if (IconType.WindowsIcon != iconType)
+                return;
+            int width = size.Width, height = size.Height;
+            void* hIcon = mdlWindow_iconLoadById((int)iconType, iconId, taskId, (int)iconStyle, (int)ColorIndex.Default, (int)ColorIndex.Default, ref width, ref height);
+            ConstructFromHostIcon(hIcon, iconType, width, height);
+        }
+
+        private unsafe void ConstructBitmapWithName(string iconName, IconStyle iconStyle, ColorIndex bgColorIndex)
+        {
+            int width = 0, height = 0;
+            void* hIcon = mdlWindow_iconLoadByName(iconName, (int)iconStyle, (int)bgColorIndex, ref width, ref height);
+            ConstructFromHostIcon(hIcon, IconType.Bitmap, width, height);
+        }
+
+        private unsafe void ConstructIconWithName(string iconName, IconStyle iconStyle, ColorIndex bgColorIndex, ref Size size)
+        {
+            int width = size.Width, height = size.Height;
+            void* hIcon = mdlWindow_iconLoadByName(iconName, (int)iconStyle, (int)bgColorIndex, ref width, ref height);
+            ConstructFromHostIcon(hIcon, IconType.WindowsIcon, width, height);
+        }
+
+        private void ConstructWithNameAndType(string iconName, IconType iconType, IconStyle iconStyle, ColorIndex bgColorIndex)
+        {
+            Size size = Size.Empty;
+            if (IconType.WindowsIcon != iconType)
+                ConstructBitmapWithName(iconName, iconStyle, bgColorIndex);
+            else
+                ConstructIconWithName(iconName, iconStyle, bgColorIndex, ref size);
+        }
 
         private void ConstructWithTypeIdAndSize(IconType iconType, int iconId, string taskId, IconStyle iconStyle,
                                         ColorIndex fgColorIndex, ColorIndex bgColorIndex, ref Size size)
