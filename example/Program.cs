@@ -44,6 +44,8 @@ static class Program
 {
     const int WM_KEYDOWN = 0x100, VK_ESCAPE = 0x1b;
 
+    [System.Runtime.InteropServices.DllImport("ustation.dll")] static extern IntPtr stub_newDgnFile();
+
     static void Main()
     {
         MicroStation.Start();
@@ -81,6 +83,16 @@ static class Program
         Console.WriteLine("J6  peer of the form's text box: {0}", Utils.GetMicroStationPeerOfForm(form.Text1));
         Console.WriteLine("J7  ComApp {0}, Adapter.Mstn is ComApp {1}, MdlLib {2}", Utils.ComApp != null, Adapter.Mstn == Utils.ComApp, Utils.MdlLib != null);
         Console.WriteLine("J9  IsMicroStation {0}, IsMicroStationMainThread {1}", ProcessInformation.IsMicroStation, ProcessInformation.IsMicroStationMainThread);
+
+        Bentley.MicroStation.Application.MessageCenter.ShowInfoMessage("Example form attached", null, false);
+        Console.WriteLine("J8  MessageCenter.ShowInfoMessage reached the message center (the line above)");
+
+        System.Drawing.Bitmap image = new System.Drawing.Bitmap(20, 20);
+        System.Drawing.Graphics.FromImage(image).Clear(System.Drawing.Color.Teal);
+        int iconId = IconHelper.ImportAnyImageAsDgnIcon("ExampleIcon", image, stub_newDgnFile());
+        Console.WriteLine("J10 a 20x20 image imported into a dgn file as icon {0}, fitted to 24x24", iconId);
+        using (Icon icon = new Icon("ExampleIcon", IconType.WindowsIcon, IconStyle.Normal))
+            Console.WriteLine("J11 got it back by name: a {0} windows icon, centre pixel {1}", icon.GetIcon().Size, icon.GetIcon().ToBitmap().GetPixel(12, 12));
 
         MicroStation.SendHostMessage(peer, HostMessage.Destroyed);
         Console.WriteLine("J3  after host destroy: attachment {0}, peer {1}", form.AttachmentType, form.MSWindowPtr);

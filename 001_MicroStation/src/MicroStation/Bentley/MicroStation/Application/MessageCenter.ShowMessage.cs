@@ -1,0 +1,15 @@
+using Bentley.MicroStation.WinForms;
+
+namespace Bentley.MicroStation.Application
+    {
+    public partial class MessageCenter
+        {
+        /// <summary>
+        /// Display a message in MicroStation's message center with the given MsdMessageCenterPriority.
+        /// </summary>
+        static void ShowMessage(int priority, string briefMessage, string detailedMessage, bool openAlertBox)
+            {
+            Utils.ComApp.ShowMessage(briefMessage, detailedMessage ?? briefMessage, (MicroStationDGN.MsdMessageCenterPriority)priority, openAlertBox);
+            }
+        }
+    }
