@@ -1,6 +1,3 @@
-using System;
-using System.Linq;
-using System.Runtime.InteropServices;
 using AXDBLib;
 using Xunit;
 
@@ -10,16 +7,7 @@ public class AXDBLibTests
     [Fact]
     public void EachCoClassIsJoinedToItsInterfaces()
     {
-        Type[] types = typeof(AxDbDocumentClass).Assembly.GetTypes();
-        Type[] coClasses = types.Where(t => t.IsClass && t.IsImport).ToArray();
-        Assert.NotEmpty(coClasses);
-        foreach (Type c in coClasses)
-        {
-            Type x = types.Single(t => t.IsInterface && t.Name + "Class" == c.Name);
-            Assert.Same(c, (Attribute.GetCustomAttribute(x, typeof(CoClassAttribute)) as CoClassAttribute)?.CoClass);
-            Assert.True(x.IsAssignableFrom(c), c.Name);
-            Assert.Contains(x.GUID, x.GetInterfaces().Select(i => i.GUID));
-        }
+        ComJoins.AssertEachCoClassJoined(typeof(AxDbDocumentClass).Assembly);
         Assert.True(typeof(IAxDbDocumentEvents_Event).IsAssignableFrom(typeof(AxDbDocument)));
     }
 }

@@ -12,18 +12,11 @@ public class AutoCADTests
     [Fact]
     public void EachCoClassIsJoinedToItsInterfaces()
     {
-        Type[] types = typeof(AcadSurfaceClass).Assembly.GetTypes();
-        Type[] coClasses = types.Where(t => t.IsClass && t.IsImport).ToArray();
-        Assert.NotEmpty(coClasses);
-        foreach (Type c in coClasses)
+        ComJoins.AssertEachCoClassJoined(typeof(AcadSurfaceClass).Assembly, (c, x) =>
         {
-            Type x = types.Single(t => t.IsInterface && t.Name + "Class" == c.Name);
-            Assert.Same(c, (Attribute.GetCustomAttribute(x, typeof(CoClassAttribute)) as CoClassAttribute)?.CoClass);
-            Assert.True(x.IsAssignableFrom(c), c.Name);
-            Assert.Contains(x.GUID, x.GetInterfaces().Select(i => i.GUID));
             if (Attribute.IsDefined(c, typeof(ComSourceInterfacesAttribute)))
                 Assert.True(typeof(IAcadObjectEvents_Event).IsAssignableFrom(x), c.Name);
-        }
+        });
     }
 
     class Obj : AcadObject { }

@@ -1,6 +1,3 @@
-using System;
-using System.Linq;
-using System.Runtime.InteropServices;
 using MicroStationDGN;
 using Xunit;
 
@@ -10,21 +7,9 @@ public class MicroStationDGNTests
     [Fact]
     public void EachCoClassIsJoinedToItsClassInterface()
     {
-        Type[] types = typeof(Application).Assembly.GetTypes();
-        Type[] coClasses = types.Where(t => t.IsClass && t.IsImport).ToArray();
-        Assert.NotEmpty(coClasses);
-        foreach (Type c in coClasses)
-        {
-            Type x = types.Single(t => t.IsInterface && t.Name + "Class" == c.Name);
-            Assert.Same(c, (Attribute.GetCustomAttribute(x, typeof(CoClassAttribute)) as CoClassAttribute)?.CoClass);
-            Assert.True(x.IsAssignableFrom(c), c.Name);
-        }
-        foreach (Type x in types.Where(t => t.IsInterface && t.IsImport))
-        {
-            Type inner = x.GetInterfaces().SingleOrDefault(i => i.Name == "_" + x.Name);
-            if (inner != null)
-                Assert.Equal(inner.GUID, x.GUID);
-        }
+        ComJoins.AssertEachCoClassJoined(typeof(Application).Assembly,
+            (c, x) => Assert.Equal(x.GetInterface("_" + x.Name).GUID, x.GUID));
+        Assert.Equal(typeof(_Application).GUID, typeof(Application).GUID);
         Assert.Contains(typeof(_Application), typeof(Application).GetInterfaces());
     }
 }
