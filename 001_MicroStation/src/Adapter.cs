@@ -160,6 +160,7 @@ namespace Bentley.MicroStation.WinForms
 				DetachFromToolSettings ();	
 				DetachTopLevelForm ();
 				DetachFromPopupWindow ();
+				DetachGuiDockable ();
 				}
 			finally
 				{
