@@ -265,7 +265,7 @@ namespace Bentley.MicroStation.WinForms
                         m_pBitmap.Dispose();
                 }
                 // Always free native resources. These are freed even if the in-process garbage collector does not call us
-                if (0 != m_hIcon.ToInt32())
+                if (IntPtr.Zero != m_hIcon)
                 mdlWindow_destroyIcon(m_hIcon.ToPointer());
 
                 m_disposed = true;
