@@ -181,6 +181,8 @@ public class WinFormsTests
         form.PreProcessMessage(ref msg);
         int number = Utils.TraceNumber - 1;
         Assert.Equal(number + " traced      PreProcessMessage RESULT False\n", MicroStation.LastPrint);
+        Utils.TraceString(form, "50% done");
+        Assert.Equal(number + 1 + " traced 50% done\n", MicroStation.LastPrint);
         form.Tracing = false;
         form.Close();
     });

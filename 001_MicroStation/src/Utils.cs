@@ -70,7 +70,7 @@ namespace Bentley.MicroStation.WinForms
 					tmp += " " + caller.ToString ();
 				}
 			tmp += " " + s1 + "\n";
-			toolSubsystem_printf (tmp);
+			toolSubsystem_printf (tmp.Replace ("%", "%%"));
 			}
 		static public void TraceResult(bool val)
 			{

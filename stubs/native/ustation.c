@@ -2,6 +2,7 @@
    and the Windows calls the project imports (kernel32, user32). Built into libustation.so; the other
    lib<name>.so only link to it, so all share this state. stub_* entry points do MicroStation's part. */
 #define _GNU_SOURCE
+#include <stdarg.h>
 #include <stdio.h>
 #include <stdint.h>
 #include <string.h>
@@ -123,11 +124,14 @@ void mdlNativeWindow_addToWindowList (void *w) { if (W (w)) W (w)->inList = 1; }
 void mdlNativeWindow_removeFromWindowList (void *w) { if (W (w)) W (w)->inList = 0; }
 
 /* toolsubs.dll */
-int toolSubsystem_printf (const char *text)
+int toolSubsystem_printf (const char *format, ...)
     {
-    snprintf (s_lastPrint, sizeof s_lastPrint, "%s", text);
-    fputs (text, stdout); fflush (stdout);
-    return (int) strlen (text);
+    va_list args;
+    va_start (args, format);
+    int n = vsnprintf (s_lastPrint, sizeof s_lastPrint, format, args);
+    va_end (args);
+    fputs (s_lastPrint, stdout); fflush (stdout);
+    return n;
     }
 
 /* AutomationDGN.dll: the COM application object, one reference held per successful get */
