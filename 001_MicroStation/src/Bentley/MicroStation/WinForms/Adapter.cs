@@ -35,7 +35,7 @@ namespace Bentley.MicroStation.WinForms
 					{
 					mswindow*		msWindow = this.GuiWindowPtr;
 
-					Module1.mdlNativeWindow_savePosition (msWindow);
+					NativeMethods.mdlNativeWindow_savePosition (msWindow);
 					}
 				}
 			}
@@ -128,7 +128,7 @@ namespace Bentley.MicroStation.WinForms
 				s_nativeWindowInitialized = 0 == mdlNativeWindow_initialize (typeof (Adapter).Assembly.GetName ().Name);
 
 			m_useMicroStationPositioning = useMicroStationPositioning;
-			mswindow*	msWindow = Module1.mdlNativeWindow_createMSWindow (String.IsNullOrEmpty (name) ? GetLongName () : name);
+			mswindow*	msWindow = NativeMethods.mdlNativeWindow_createMSWindow (String.IsNullOrEmpty (name) ? GetLongName () : name);
 			SetMSWindowPtr (new IntPtr (msWindow));
 			mdlNativeWindow_setSecondaryDialogHook (this.MSWindowPtr.ToInt32 (), m_hookProc, null);
 			KeepAlive ();
@@ -136,14 +136,14 @@ namespace Bentley.MicroStation.WinForms
 
 			if (this.IsHandleCreated)
 				{
-				Module1.mdlNativeWindow_addToWindowList (msWindow);
+				NativeMethods.mdlNativeWindow_addToWindowList (msWindow);
 				m_inWindowsList = true;
-				Module1.mdlWindow_nativeWindowHandleSet (msWindow, 0, this.Handle.ToPointer ());
+				NativeMethods.mdlWindow_nativeWindowHandleSet (msWindow, 0, this.Handle.ToPointer ());
 				}
 			HookController.SetMessageHook ();
 
 			int*	rect = stackalloc int[4];
-			if (useMicroStationPositioning && 0 == Module1.mdlNativeWindow_getSavedPosition (msWindow, rect))
+			if (useMicroStationPositioning && 0 == NativeMethods.mdlNativeWindow_getSavedPosition (msWindow, rect))
 				{
 				this.StartPosition = FormStartPosition.Manual;
 				this.Location = new Point (rect[0], rect[1]);
@@ -172,7 +172,7 @@ namespace Bentley.MicroStation.WinForms
 		    unsafe
 		    {
                 if (this.MSWindowPtr != IntPtr.Zero)
-                    Module1.mdlNativeWindow_minimize(this.GuiWindowPtr);
+                    NativeMethods.mdlNativeWindow_minimize(this.GuiWindowPtr);
             }
                 
 		    }
@@ -181,7 +181,7 @@ namespace Bentley.MicroStation.WinForms
 		    unsafe
 		    {
                 if (this.MSWindowPtr != IntPtr.Zero)
-                    Module1.mdlNativeWindow_maximize(this.GuiWindowPtr);
+                    NativeMethods.mdlNativeWindow_maximize(this.GuiWindowPtr);
             }
                 
 		    }
@@ -190,7 +190,7 @@ namespace Bentley.MicroStation.WinForms
 		    unsafe
 		    {
                 if (this.MSWindowPtr != IntPtr.Zero)
-                    Module1.mdlNativeWindow_restore(this.GuiWindowPtr);
+                    NativeMethods.mdlNativeWindow_restore(this.GuiWindowPtr);
             }
                 
 		    }
@@ -233,7 +233,7 @@ namespace Bentley.MicroStation.WinForms
 					{
 					guidialog*		dialog		= (guidialog*)this.MSWindowPtr.ToPointer();
 
-					m_bAutoOpen = (0 == Module1.mdlDialog_isAutoOpen	(dialog))? false: true;
+					m_bAutoOpen = (0 == NativeMethods.mdlDialog_isAutoOpen	(dialog))? false: true;
 					}
 				}
 				return m_bAutoOpen;
@@ -247,7 +247,7 @@ namespace Bentley.MicroStation.WinForms
 					{
 					guidialog*		dialog		= (guidialog*)this.MSWindowPtr.ToPointer();
 
-					Module1.mdlDialog_setAutoOpen (dialog, value? 1: 0);
+					NativeMethods.mdlDialog_setAutoOpen (dialog, value? 1: 0);
 					}
 				else
 					Debug.Assert (false, "AutoOpen::set - null m_msWindowPtr");
@@ -261,7 +261,7 @@ namespace Bentley.MicroStation.WinForms
 				unsafe 
 				{
                 if (m_msWindowPtr != IntPtr.Zero)
-					Module1.mdlWindow_setNETDockable (this.GuiWindowPtr, value? 1: 0);
+					NativeMethods.mdlWindow_setNETDockable (this.GuiWindowPtr, value? 1: 0);
 
 				}
 				}
@@ -276,7 +276,7 @@ namespace Bentley.MicroStation.WinForms
 					{
 					guidialog*		dialog		= (guidialog*)this.MSWindowPtr.ToPointer();
 
-					Module1.mdlDialog_setNETDocked (dialog, value? 1: 0);
+					NativeMethods.mdlDialog_setNETDocked (dialog, value? 1: 0);
 					}
 				}
 				}
@@ -288,7 +288,7 @@ namespace Bentley.MicroStation.WinForms
 				unsafe 
 				{
                 if (m_msWindowPtr != IntPtr.Zero)
-                    m_bAllowTransparency = 0 == Module1.mdlWindow_getAllowTransparency(this.GuiWindowPtr) ? false : true;
+                    m_bAllowTransparency = 0 == NativeMethods.mdlWindow_getAllowTransparency(this.GuiWindowPtr) ? false : true;
 				}
 				return m_bAllowTransparency; 
 				}
@@ -298,7 +298,7 @@ namespace Bentley.MicroStation.WinForms
 				unsafe
 				{
                 if (m_msWindowPtr != IntPtr.Zero)
-                    Module1.mdlWindow_setAllowTransparency (this.GuiWindowPtr, value? 1: 0);
+                    NativeMethods.mdlWindow_setAllowTransparency (this.GuiWindowPtr, value? 1: 0);
 				}
 				}
 			}
@@ -345,7 +345,7 @@ namespace Bentley.MicroStation.WinForms
 		    unsafe
 		    {
                 if (this.MSWindowPtr != IntPtr.Zero)
-                    Module1.mdlNativeWindow_setHelpInfo(this.GuiWindowPtr, unchecked((uint)(helpInfo)));
+                    NativeMethods.mdlNativeWindow_setHelpInfo(this.GuiWindowPtr, unchecked((uint)(helpInfo)));
             }
 			}
 		public void SetHelpInfo(string chmFile, string helpTag)
@@ -467,7 +467,7 @@ namespace Bentley.MicroStation.WinForms
 
 				this.Hide ();
 				this.RestoreBorder ();
-				Module1.mdlNativeWindow_detachContent (this.GuiWindowPtr);					// to restore native window's controller
+				NativeMethods.mdlNativeWindow_detachContent (this.GuiWindowPtr);					// to restore native window's controller
 				this.Parent	= null;
 				m_attachmentType = AttachmentType.None;
 				SetMSWindowPtr (IntPtr.Zero);
@@ -486,7 +486,7 @@ namespace Bentley.MicroStation.WinForms
 				
 				this.Hide ();
 				this.RestoreBorder ();
-				Module1.mdlNativeWindow_detachContent (this.GuiWindowPtr);					// to restore native window's controller
+				NativeMethods.mdlNativeWindow_detachContent (this.GuiWindowPtr);					// to restore native window's controller
 				this.Parent	= null;
 				m_attachmentType = AttachmentType.None;
 				SetMSWindowPtr (IntPtr.Zero);
@@ -507,9 +507,9 @@ namespace Bentley.MicroStation.WinForms
 				this.RestoreBorder ();
 				mswindow*			nWindow = this.GuiWindowPtr;
 				
-				Module1.mdlNativeWindow_detachContent (nWindow);					// to restore native window's controller
-				Module1.mdlWindow_close (nWindow, 2, 0);							// close gui dockable
-				Module1.mdlWindow_organizeApplicationArea ();						// force a layout
+				NativeMethods.mdlNativeWindow_detachContent (nWindow);					// to restore native window's controller
+				NativeMethods.mdlWindow_close (nWindow, 2, 0);							// close gui dockable
+				NativeMethods.mdlWindow_organizeApplicationArea ();						// force a layout
 				this.Parent	= null;
 				m_attachmentType = AttachmentType.None;
 				SetMSWindowPtr (IntPtr.Zero);
@@ -529,7 +529,7 @@ namespace Bentley.MicroStation.WinForms
             {
             
 			if (MSWindowPtr != IntPtr.Zero)
-				Module1.mdlNativeWindow_onMouseActivate (this.GuiWindowPtr, 0, 0);
+				NativeMethods.mdlNativeWindow_onMouseActivate (this.GuiWindowPtr, 0, 0);
              }
 			}
 		protected virtual void FocusControl ()
@@ -572,7 +572,7 @@ namespace Bentley.MicroStation.WinForms
 			base.OnGotFocus (v);			
 			
 			if (MSWindowPtr != IntPtr.Zero)
-				Module1.mdlNativeWindow_onSetFocus (this.GuiWindowPtr, 0);
+				NativeMethods.mdlNativeWindow_onSetFocus (this.GuiWindowPtr, 0);
 			}
 
 		protected unsafe override void OnHandleCreated(EventArgs args)
@@ -583,10 +583,10 @@ namespace Bentley.MicroStation.WinForms
 					{
 					if (!m_inWindowsList)
 						{
-						Module1.mdlNativeWindow_addToWindowList (this.GuiWindowPtr);
+						NativeMethods.mdlNativeWindow_addToWindowList (this.GuiWindowPtr);
 						m_inWindowsList = true;
 						}					
-					Module1.mdlWindow_nativeWindowHandleSet (this.GuiWindowPtr, 0, this.Handle.ToPointer ());
+					NativeMethods.mdlWindow_nativeWindowHandleSet (this.GuiWindowPtr, 0, this.Handle.ToPointer ());
 					}
 				}				
 
@@ -598,9 +598,9 @@ namespace Bentley.MicroStation.WinForms
 			if (m_detaching == 0 && m_attachmentType == AttachmentType.Peer)
 				{
 				m_inWindowsList = false;
-				Module1.mdlNativeWindow_removeFromWindowList (this.GuiWindowPtr);
+				NativeMethods.mdlNativeWindow_removeFromWindowList (this.GuiWindowPtr);
 				SaveCurrentPosition ();
-				Module1.mdlWindow_nativeWindowHandleSet (this.GuiWindowPtr, 0, null);
+				NativeMethods.mdlWindow_nativeWindowHandleSet (this.GuiWindowPtr, 0, null);
 				}
 			base.OnHandleDestroyed(args);
 			}
@@ -612,7 +612,7 @@ namespace Bentley.MicroStation.WinForms
 		protected unsafe override void OnSizeChanged(EventArgs e)
 			{
 			if (m_attachmentType == AttachmentType.ToolSettings)
-				Module1.mdlWindow_extentSet (this.GuiWindowPtr, this.Width, this.Height);
+				NativeMethods.mdlWindow_extentSet (this.GuiWindowPtr, this.Width, this.Height);
 
 			base.OnSizeChanged (e);
 			}
@@ -704,13 +704,13 @@ namespace Bentley.MicroStation.WinForms
 						{
 						if(this.m_inWindowsList)
 							{
-							Module1.mdlNativeWindow_removeFromWindowList(this.GuiWindowPtr);
+							NativeMethods.mdlNativeWindow_removeFromWindowList(this.GuiWindowPtr);
 							this.m_inWindowsList = false;
 							}
 						this.SaveCurrentPosition();
 						IntPtr	msWindowPtr = this.MSWindowPtr;
 						SetMSWindowPtr(IntPtr.Zero);
-						Module1.mdlNativeWindow_destroyMSWindow((mswindow*)msWindowPtr.ToPointer(), 0);
+						NativeMethods.mdlNativeWindow_destroyMSWindow((mswindow*)msWindowPtr.ToPointer(), 0);
 						}
 					finally
 					    {

@@ -20,7 +20,7 @@ namespace Bentley.MicroStation.WinForms
 		}
 
 	/// <summary>The MicroStation calls Adapter makes.</summary>
-	internal unsafe static class Module1
+	internal unsafe static class NativeMethods
 		{
 		[DllImport("nativewindow.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 		internal static extern mswindow*	mdlNativeWindow_createMSWindow (string name);
