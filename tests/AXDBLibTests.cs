@@ -3,7 +3,7 @@ using Xunit;
 
 public class AXDBLibTests
 {
-    // J19: each ObjectDBX coclass XClass is joined to its class interface X (CoClass XClass, the Guid of its default interface).
+    // Each ObjectDBX coclass XClass is joined to its class interface X (CoClass XClass, the Guid of its default interface).
     [Fact]
     public void EachCoClassIsJoinedToItsInterfaces()
     {

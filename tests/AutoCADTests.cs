@@ -8,7 +8,7 @@ using Xunit;
 
 public class AutoCADTests
 {
-    // J16: each coclass XClass is joined to its class interface X (CoClass XClass, the Guid of its default interface) and to its events.
+    // Each coclass XClass is joined to its class interface X (CoClass XClass, the Guid of its default interface) and to its events.
     [Fact]
     public void EachCoClassIsJoinedToItsInterfaces()
     {
@@ -35,7 +35,7 @@ public class AutoCADTests
         public void EnumConnections(out IEnumConnections ppenum) => throw new NotSupportedException();
     }
 
-    // J17: `+=` through the provider that [ComEventInterface] names advises a sink on the object's connection point;
+    // `+=` through the provider that [ComEventInterface] names advises a sink on the object's connection point;
     // Modified raised through the sink reaches the handler; `-=` unadvises that handler's sink only.
     [Fact]
     public void ModifiedEventIsAdvisedRaisedAndUnadvised()
@@ -59,7 +59,7 @@ public class AutoCADTests
         Assert.Equal(new[] { ("h1", (AcadObject)obj), ("h2", obj), ("h2", obj) }, got);
     }
 
-    // J18: the application events' sink hands each event to its delegate, ref arguments back to the caller.
+    // The application events' sink hands each event to its delegate, ref arguments back to the caller.
     [Fact]
     public void ApplicationEventsHandRefArgumentsBack()
     {

@@ -1,4 +1,4 @@
-// The check that J15, J16 and J19 share: each coclass XClass of an interop assembly is joined to its
+// The check that the interop parts share: each coclass XClass of an interop assembly is joined to its
 // class interface X (CoClass XClass, implemented, with the Guid of one of its interfaces).
 using System;
 using System.Linq;

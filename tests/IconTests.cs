@@ -1,4 +1,4 @@
-// Tests of 001_MicroStation's IconHelper and Icon (J10, J11) on MicroStation's stand-in (stubs/native/icons.c).
+// Tests of 001_MicroStation's IconHelper and Icon on MicroStation's stand-in (stubs/native/icons.c).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -24,9 +24,9 @@ public class IconTests
     public void ImportedImage_IsFoundByNameWithItsPixels()
     {
         Color pixel = Color.FromArgb(200, 10, 20, 30);
-        int id = IconHelper.ImportImageAsDgnIcon("J10", Image(20, pixel), stub_newDgnFile());
+        int id = IconHelper.ImportImageAsDgnIcon("imported", Image(20, pixel), stub_newDgnFile());
         Assert.NotEqual(0x8000, id);
-        using (Icon icon = new Icon("J10", IconStyle.Normal))
+        using (Icon icon = new Icon("imported", IconStyle.Normal))
         {
             Bitmap bitmap = icon.GetBitmap();
             Assert.Equal(new Size(20, 20), bitmap.Size);
@@ -39,10 +39,10 @@ public class IconTests
     public void Icons_ByIdAndByName_HoldTheHostsIconUntilDisposed()
     {
         int loaded = stub_iconsLoaded();
-        int id = IconHelper.ImportImagesAsDgnIcon("J11", new List<Image> { Image(16, Color.Red), Image(24, Color.Blue) }, stub_newDgnFile());
+        int id = IconHelper.ImportImagesAsDgnIcon("sized", new List<Image> { Image(16, Color.Red), Image(24, Color.Blue) }, stub_newDgnFile());
         Size size = new Size(24, 24), small = new Size(16, 16);
         Icon byId = new Icon(IconType.WindowsIcon, id, null, IconStyle.Normal, ref size);
-        Icon byName = new Icon("J11", IconType.Bitmap, IconStyle.Normal, ColorIndex.Default, ref small);
+        Icon byName = new Icon("sized", IconType.Bitmap, IconStyle.Normal, ColorIndex.Default, ref small);
         Icon builtIn = new Icon(IconType.Bitmap, IconId.Gradient, null, IconStyle.Normal);
         Assert.Equal(Color.Blue.ToArgb(), byId.GetIcon().ToBitmap().GetPixel(23, 1).ToArgb());
         Assert.Equal(Color.Red.ToArgb(), byName.GetBitmap().GetPixel(15, 1).ToArgb());

@@ -1,4 +1,4 @@
-// Test of 001_MicroStation's MessageCenter (J8) through MicroStation's COM stand-in (stubs/MicroStationHost).
+// Test of 001_MicroStation's MessageCenter through MicroStation's COM stand-in (stubs/MicroStationHost).
 using System;
 using System.IO;
 using Bentley.MicroStation.Application;

@@ -3,7 +3,7 @@ using Xunit;
 
 public class MicroStationDGNTests
 {
-    // J15: each coclass XClass is joined to its class interface X (X : _X, same Guid, CoClass XClass).
+    // Each coclass XClass is joined to its class interface X (X : _X, same Guid, CoClass XClass).
     [Fact]
     public void EachCoClassIsJoinedToItsClassInterface()
     {

@@ -83,7 +83,7 @@ public class WinFormsTests
     [Fact]
     public void AttachAsTopLevelForm_GivesAPeerInTheWindowList_DetachSavesItsPositionAndDestroysIt() => OnMain(() =>
     {
-        TestForm form = Attach(new AddIn(), "J1");
+        TestForm form = Attach(new AddIn(), "positioned");
         IntPtr peer = form.MSWindowPtr;
         Assert.Equal(AttachmentType.Peer, form.AttachmentType);
         Assert.Equal(1, MicroStation.Get("inList", peer));
@@ -95,7 +95,7 @@ public class WinFormsTests
         form.Close();
 
         TestForm again = new TestForm();
-        again.AttachAsTopLevelForm(null, true, "J1");
+        again.AttachAsTopLevelForm(null, true, "positioned");
         Assert.Equal(new Point(130, 70), again.Location);
         again.Dispose();
     });
@@ -118,7 +118,7 @@ public class WinFormsTests
     [Fact]
     public void DrivingTheForm_DrivesItsPeer() => OnMain(() =>
     {
-        TestForm form = Attach(new AddIn(), "J2");
+        TestForm form = Attach(new AddIn(), "driven");
         IntPtr peer = form.MSWindowPtr;
         form.Maximize();
         Assert.Equal(2, MicroStation.Get("state", peer));
@@ -141,7 +141,7 @@ public class WinFormsTests
     [Fact]
     public void HostMessages_ReachTheForm() => OnMain(() =>
     {
-        TestForm form = Attach(new AddIn(), "J3");
+        TestForm form = Attach(new AddIn(), "hosted");
         IntPtr peer = form.MSWindowPtr;
         Assert.True(MicroStation.SendHostMessage(peer, HostMessage.Resize, 320, 240));
         Assert.Equal(new Size(320, 240), form.HostClientSize);
@@ -158,7 +158,7 @@ public class WinFormsTests
     {
         string log = Path.Combine(Path.GetDirectoryName(typeof(HHInterop).Assembly.Location), "HHELP.log");
         File.Delete(log);
-        TestForm form = Attach(new AddIn(), "J4");
+        TestForm form = Attach(new AddIn(), "helped");
         form.SetHelpInfo("guide.chm", "Attaching forms");
         form.PressF1();
         string text = "";
@@ -174,7 +174,7 @@ public class WinFormsTests
     [Fact]
     public void TraceEnabled_NumbersAndPrintsEachEvent() => OnMain(() =>
     {
-        TestForm form = Attach(new AddIn(), "J5");
+        TestForm form = Attach(new AddIn(), "traced");
         form.Name = "traced";
         form.Tracing = true;
         Message msg = Message.Create(form.Handle, WM_KEYDOWN, new IntPtr(0x41), IntPtr.Zero);
@@ -190,7 +190,7 @@ public class WinFormsTests
     [Fact]
     public void GetMicroStationPeerOfForm_FindsThePeerOfTheControlsAdapter() => OnMain(() =>
     {
-        TestForm form = Attach(new AddIn(), "J6");
+        TestForm form = Attach(new AddIn(), "parent");
         Assert.Equal(form.MSWindowPtr, Utils.GetMicroStationPeerOfForm(form.Text1));
         form.Close();
 
@@ -223,7 +223,7 @@ public class WinFormsTests
     [Fact]
     public void MainMessageFilter_MakesTheAddInCurrentAndLetsTheControlPreProcess() => OnMain(() =>
     {
-        TestForm form = Attach(new AddIn(), "J12");
+        TestForm form = Attach(new AddIn(), "filtered");
         Assert.Equal(1, MicroStation.stub_filterMessage(form.Text1.Handle.ToInt32(), WM_KEYDOWN, VK_ESCAPE, 0));
         Assert.Equal(1, form.Cancelled);
         Assert.Equal(0x4d44, MicroStation.Get("mdlDesc", IntPtr.Zero));
