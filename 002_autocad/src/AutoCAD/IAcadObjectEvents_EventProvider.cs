@@ -15,12 +15,10 @@ namespace AutoCAD
         private void Init()
         {
             IConnectionPoint ppCP;
-            Guid iid = new Guid(new byte[] { 
-                0x9e, 180, 0x63, 0x93, 0x10, 0xc7, 0xfc, 0x49, 0x98, 0xfd, 0xc0, 0xef, 0xa6, 0x20, 0x7c, 0x59
-             });
+            Guid iid = typeof(IAcadObjectEvents).GUID;
 
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
