@@ -93,7 +93,7 @@ int mdlNativeWindow_destroyMSWindow (void *w, int flags)
     W (w)->used = 0;
     return 0;
     }
-void mdlWindow_close (void *w, int a, int b) { mdlNativeWindow_destroyMSWindow (w, 0); }
+void mdlWindow_close (void *w, int closeType, int unused) { mdlNativeWindow_destroyMSWindow (w, 0); }
 int mdlNativeWindow_setSecondaryDialogHook (int w, HookProc hook, void *interests)
     {
     if (!W ((void *) (intptr_t) w)) return -1;
@@ -118,8 +118,8 @@ void mdlNativeWindow_maximize (void *w) { if (W (w)) W (w)->state = 2; }
 void mdlNativeWindow_restore (void *w) { if (W (w)) W (w)->state = 0; }
 void mdlNativeWindow_setHelpInfo (void *w, unsigned info) { if (W (w)) W (w)->helpInfo = (int) info; }
 void mdlNativeWindow_detachContent (void *w) { if (W (w)) W (w)->hwnd = 0; }
-void mdlNativeWindow_onMouseActivate (void *w, int a, int b) { if (W (w)) s_active = (int) (intptr_t) w; }
-void mdlNativeWindow_onSetFocus (void *w, int a) { if (W (w)) s_focus = (int) (intptr_t) w; }
+void mdlNativeWindow_onMouseActivate (void *w, int hitTest, int message) { if (W (w)) s_active = (int) (intptr_t) w; }
+void mdlNativeWindow_onSetFocus (void *w, int oldFocus) { if (W (w)) s_focus = (int) (intptr_t) w; }
 void mdlNativeWindow_addToWindowList (void *w) { if (W (w)) W (w)->inList = 1; }
 void mdlNativeWindow_removeFromWindowList (void *w) { if (W (w)) W (w)->inList = 0; }
 

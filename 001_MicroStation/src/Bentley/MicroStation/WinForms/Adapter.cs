@@ -52,14 +52,14 @@ namespace Bentley.MicroStation.WinForms
 	        }
 
 
-		private EventHandler dh;
+		private EventHandler m_hostDestroyedHandler;
 		public event EventHandler		OnHostDestroyedEvent
 			{
-			add			{ dh = (EventHandler)System.Delegate.Combine(dh, value); }
-			remove			{ dh = (EventHandler)System.Delegate.Remove(dh, value);   }
+			add			{ m_hostDestroyedHandler = (EventHandler)System.Delegate.Combine(m_hostDestroyedHandler, value); }
+			remove			{ m_hostDestroyedHandler = (EventHandler)System.Delegate.Remove(m_hostDestroyedHandler, value);   }
 			}
 
-		protected void raise_OnHostDestroyedEvent(System.Object value0, System.EventArgs value1)		{ if (dh != null)  dh(value0, value1);  }
+		protected void raise_OnHostDestroyedEvent(System.Object value0, System.EventArgs value1)		{ if (m_hostDestroyedHandler != null)  m_hostDestroyedHandler(value0, value1);  }
 
 		public IntPtr MSWindowPtr
 		    {

@@ -252,11 +252,11 @@ namespace Bentley.MicroStation.WinForms
         // Function: FreeResources
         // Desription: Frees icon resources.
         //------------------------------------------------------------------------
-        private unsafe void FreeResources(bool fromDestructor)
+        private unsafe void FreeResources(bool disposing)
         {
             if (!m_disposed)
             {
-                if (fromDestructor)
+                if (disposing)
                 {
                     if (null != m_pIcon)
                         m_pIcon.Dispose();
