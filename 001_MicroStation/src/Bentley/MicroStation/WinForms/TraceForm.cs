@@ -32,7 +32,7 @@ namespace Bentley.MicroStation.WinForms
                 TraceString("WndProc: ", m.ToString());
             base.WndProc (ref m);
             if (trace)
-                Utils.TraceString((object)"WndProc:    the result of event ", seq.ToString(),
+                Utils.TraceString("WndProc:    the result of event ", seq.ToString(),
                     " is ", m.Result.ToString());
         }
 
@@ -44,7 +44,7 @@ namespace Bentley.MicroStation.WinForms
                 TraceString("DefWndProc: ", m.ToString());
             base.DefWndProc (ref m);
             if (trace && m.Result.ToInt32()!=0)
-                Utils.TraceString((object)"DefWndProc: the result of event ", seq.ToString(),
+                Utils.TraceString("DefWndProc: the result of event ", seq.ToString(),
                     " is ", m.Result.ToString());
         }
 
@@ -144,9 +144,8 @@ namespace Bentley.MicroStation.WinForms
 
         protected override bool ProcessDialogKey (Keys keyData)
         {
-            object key = keyData;
             if (this.TraceEnabled)
-                this.TraceString("ProcessDialogKey ", key.ToString ());
+                this.TraceString("ProcessDialogKey ", keyData.ToString ());
             bool result = base.ProcessDialogKey(keyData);
             if (this.TraceEnabled)
                 this.TraceString("     ProcessDialogKey RESULT", result.ToString());
@@ -189,17 +188,17 @@ namespace Bentley.MicroStation.WinForms
 
         protected void TraceString (string s1, string s2, string s3)
         {
-            Utils.TraceString ((object) this, s1, s2, s3);
+            Utils.TraceString (this, s1, s2, s3);
         }
 
         protected void TraceString (string s1, string s2)
         {
-            Utils.TraceString ((object) this, s1, s2);
+            Utils.TraceString (this, s1, s2);
         }
 
         protected void TraceString (string s1)
         {
-            Utils.TraceString ((object) this, s1);
+            Utils.TraceString (this, s1);
         }
 
         private bool TraceMessageType (int messageNumber)

@@ -74,10 +74,9 @@ namespace Bentley.MicroStation.WinForms
 			}
 		static public void TraceResult(bool val)
 			{
-			bool		b		= val;
 			string		s;
 
-			s = "     result is " + b.ToString () + "\n";
+			s = "     result is " + val.ToString () + "\n";
 
 			toolSubsystem_printf (s);
 			}
