@@ -7,9 +7,9 @@ namespace Bentley.MicroStation.Application
         /// <summary>
         /// Display a message in MicroStation's message center with the given MsdMessageCenterPriority.
         /// </summary>
-        static void ShowMessage(int priority, string briefMessage, string detailedMessage, bool openAlertBox)
+        static void ShowMessage(MicroStationDGN.MsdMessageCenterPriority priority, string briefMessage, string detailedMessage, bool openAlertBox)
             {
-            Utils.ComApp.ShowMessage(briefMessage, detailedMessage ?? briefMessage, (MicroStationDGN.MsdMessageCenterPriority)priority, openAlertBox);
+            Utils.ComApp.ShowMessage(briefMessage, detailedMessage ?? briefMessage, priority, openAlertBox);
             }
         }
     }

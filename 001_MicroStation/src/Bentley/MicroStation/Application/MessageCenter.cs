@@ -1,3 +1,5 @@
+using MicroStationDGN;
+
 namespace Bentley.MicroStation.Application
     {
     /// <summary>
@@ -13,7 +15,7 @@ namespace Bentley.MicroStation.Application
         /// <param name="openAlertBox">Open Alert Box switch</param> 
         public static void ShowErrorMessage(string briefMessage, string detailedMessage, bool openAlertBox)
             {
-            ShowMessage(10, briefMessage, detailedMessage, openAlertBox);
+            ShowMessage(MsdMessageCenterPriority.msdMessageCenterPriorityError, briefMessage, detailedMessage, openAlertBox);
             }
 
         /// <summary>
@@ -24,7 +26,7 @@ namespace Bentley.MicroStation.Application
         /// <param name="openAlertBox">Open Alert Box switch</param> 
         public static void ShowInfoMessage(string briefMessage, string detailedMessage, bool openAlertBox)
             {
-            ShowMessage(12, briefMessage, detailedMessage, openAlertBox);
+            ShowMessage(MsdMessageCenterPriority.msdMessageCenterPriorityInfo, briefMessage, detailedMessage, openAlertBox);
             }
 
         /// <summary>
@@ -35,7 +37,7 @@ namespace Bentley.MicroStation.Application
         /// <param name="openAlertBox">Open Alert Box switch</param> 
         public static void ShowDebugMessage(string briefMessage, string detailedMessage, bool openAlertBox)
             {
-            ShowMessage(13, briefMessage, detailedMessage, openAlertBox);
+            ShowMessage(MsdMessageCenterPriority.msdMessageCenterPriorityDebug, briefMessage, detailedMessage, openAlertBox);
             }
         }
     }
